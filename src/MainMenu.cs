@@ -24,9 +24,7 @@ public class MainMenu : MonoBehaviour
 		GUI.skin.button.hover.background = (Texture2D)btnPlay;
 		GUI.skin.button.active.background = (Texture2D)btnPlayClicked;
 		
-		// Left edge is 100 px left of center, so the 237 px-wide button sits off-center; e.g.
-		// width 800 gives x = 300 to 537.
-		if(GUI.Button(new Rect(Screen.width / 2 - 100, Screen.height / 2 + 50, 237, 76), ""))
+		if(GUI.Button(new Rect(Screen.width / 2 - 118, Screen.height / 2 + 50, 237, 76), ""))
 			Application.LoadLevel("_game");
 	}
 }
